@@ -1,0 +1,6 @@
+namespace Galdalin.POS.BLL
+{
+	public class StrItemInfo
+	{
+	}
+}
