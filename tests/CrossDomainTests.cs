@@ -44,7 +44,6 @@ namespace Galdalin.POS.BLL.Tests
 			}
 			finally
 			{
-				ReportCache.Table = null;
 				AppDomain.Unload(domain);
 			}
 		}
